@@ -53,6 +53,7 @@ namespace AlriTec
             {
                 MessageBox.Show("Can't find 75111 dll !!", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
                 Close();
+                return;
             }
             labModelName.Text = _MODEL_NAME;
 

@@ -77,6 +77,9 @@ namespace AlriTec.Tests
             dismiss.Dispose();
             Assert.Equal("Error: Can't find 75111 dll !!", warning);
             Assert.False(form.Visible);
+            // Nothing may poll the driver that failed to open.
+            var timer = (Timer)typeof(Form1).GetField("tmDIO", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+            Assert.False(timer.Enabled);
         }
 
         [Fact]
